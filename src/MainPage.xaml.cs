@@ -13,6 +13,8 @@ namespace TelerikGrid
             this.DataContext = new MainViewModel();
 
             var grid = new Telerik.Windows.Controls.RadGridView();
+            grid.ItemsSource = ((MainViewModel)this.DataContext).Items;
+            this.LayoutRoot.Children.Add(grid);
         }
     }
 }
