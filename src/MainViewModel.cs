@@ -25,7 +25,7 @@ namespace TelerikGrid
     {
         public static IList<ListItem> CreateItems()
         {
-            var items = new List<ListItem>
+            return new List<ListItem>
             {
                 new ListItem {Name = Guid.NewGuid().ToString(), Type =1, Status = 3},
                 new ListItem {Name = Guid.NewGuid().ToString(), Type =1, Status = 3},
@@ -49,8 +49,6 @@ namespace TelerikGrid
                 new ListItem {Name = Guid.NewGuid().ToString(), Type =3, Status = 4},
                 new ListItem {Name = Guid.NewGuid().ToString(), Type =1, Status = 4},             
             };
-
-            return items;
         }
     }
 }
